@@ -1,0 +1,7 @@
+namespace ClassDefine
+{
+    public interface IReadMetaData
+    {
+        string GetAttributeStr(string aAttributeName);
+    }
+}

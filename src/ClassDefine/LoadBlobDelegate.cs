@@ -1,0 +1,4 @@
+namespace ClassDefine
+{
+    public delegate void LoadBlobDelegate(object sender, LoadBlobEventArgs e);
+}

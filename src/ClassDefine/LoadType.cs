@@ -1,0 +1,8 @@
+namespace ClassDefine
+{
+    public enum LoadType
+    {
+        ltCall,
+        ltRunTime
+    }
+}

@@ -1,0 +1,8 @@
+namespace ClassDefine
+{
+    public enum ModePass
+    {
+        ByValue = 1,
+        ByRef = 2
+    }
+}

@@ -1,0 +1,9 @@
+namespace ClassDefine
+{
+    public enum ParamModifier
+    {
+        ptValue,
+        ptOut, 
+        ptRef
+    }
+}

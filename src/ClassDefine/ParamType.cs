@@ -1,0 +1,13 @@
+namespace ClassDefine
+{
+    public enum ParamType
+    {
+        ptString, 
+        ptInt,
+        ptFloat,
+        ptDate,
+        ptTime,
+        ptBoolean,
+        ptObjcect
+    }
+}

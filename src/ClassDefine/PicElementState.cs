@@ -1,0 +1,15 @@
+namespace ClassDefine
+{
+    public enum PicElementState
+    {
+        /// <summary>
+        /// 自然状态
+        /// </summary>
+        pesNatural,
+
+        /// <summary>
+        /// 告警状态
+        /// </summary>
+        pesWarning
+    }
+}

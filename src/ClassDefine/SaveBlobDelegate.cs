@@ -1,0 +1,4 @@
+namespace ClassDefine
+{
+    public delegate void SaveBlobDelegate(object sender, SaveBlobEventArgs e);
+}

@@ -99,18 +99,17 @@ namespace ClassDefine
 		{
 			try{
 				string vLocalMACAddress = "";
-				ManagementClass NetCardClass = new ManagementClass("Win32_NetworkAdapterConfiguration"); 
-				ManagementObjectCollection NewNetCardClass = NetCardClass.GetInstances();
+				using (ManagementClass NetCardClass = new ManagementClass("Win32_NetworkAdapterConfiguration"))
+				using (ManagementObjectCollection NewNetCardClass = NetCardClass.GetInstances())
 				foreach ( ManagementObject obj in NewNetCardClass  ) 
 				{ 
+					using (obj)
 					if((bool)obj["IPEnabled"] == true) 
 					{ 
 						vLocalMACAddress=obj["MacAddress"].ToString();
 						break;
 					} 	    
 				}
-				NetCardClass = null;
-				NewNetCardClass = null;
 				return vLocalMACAddress;
 			}catch {
 				return "unknow";

@@ -100,8 +100,8 @@ namespace ClassDefine
 			try{
 				string vLocalMACAddress = "";
 				using (ManagementClass NetCardClass = new ManagementClass("Win32_NetworkAdapterConfiguration"))
-				using (ManagementObjectCollection NewNetCardClass = NetCardClass.GetInstances())
-				foreach ( ManagementObject obj in NewNetCardClass  ) 
+				using (ManagementObjectCollection NetCardInstances = NetCardClass.GetInstances())
+				foreach ( ManagementObject obj in NetCardInstances  ) 
 				{ 
 					using (obj)
 					if((bool)obj["IPEnabled"] == true) 
@@ -245,8 +245,8 @@ namespace ClassDefine
 			{
 				if (((PageContent)obj).Order == this.Order)	
 				{
-					string vOtherOrder = ((PageContent)obj).Text;
-					return  string.Compare(this.Text, vOtherOrder);
+					string vOtherText = ((PageContent)obj).Text;
+					return  string.Compare(this.Text, vOtherText);
 				}
 				else if (((PageContent)obj).Order >this.Order)
 					return -1;
